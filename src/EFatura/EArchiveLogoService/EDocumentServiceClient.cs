@@ -9,6 +9,7 @@ namespace EFatura.EArchiveLogoService {
         public EDocumentServiceClient() {
         }
         
+#if NETFRAMEWORK
         public EDocumentServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -20,6 +21,7 @@ namespace EFatura.EArchiveLogoService {
         public EDocumentServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public EDocumentServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

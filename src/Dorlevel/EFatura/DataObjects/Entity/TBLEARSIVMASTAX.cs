@@ -153,10 +153,8 @@ namespace Dorlevel.EFatura.DataObjects.Entity
         {
             get
             {
-                // Although the type is nullable, this getter never returns null. A missing value
-                // comes back as 0, so HasValue is always true for callers.
                 object oValue = base.GetPropertyValue("TAXEXEMPTIONREASONCODE");
-                return new int?((oValue == null) ? 0 : ((int) oValue));
+                return ((oValue == null) ? ((int?) null) : ((int?) oValue));
             }
             set
             {

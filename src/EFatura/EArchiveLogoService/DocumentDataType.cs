@@ -1,0 +1,14 @@
+namespace EFatura.EArchiveLogoService
+{
+    using System.Runtime.Serialization;
+
+    [DataContract]
+    public class DocumentDataType
+    {
+        [DataMember]
+        public string fileName { get; set; }
+
+        [DataMember]
+        public byte[] binaryData { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace EFatura.EArchiveLogoService
+{
+    using System.Runtime.Serialization;
+
+    [DataContract]
+    public class DocumentStatusType3
+    {
+        [DataMember]
+        public string uuid { get; set; }
+
+        [DataMember]
+        public string elementId { get; set; }
+
+        [DataMember]
+        public int status { get; set; }
+
+        [DataMember]
+        public string statusDesc { get; set; }
+    }
+}

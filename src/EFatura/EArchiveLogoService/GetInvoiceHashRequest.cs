@@ -1,0 +1,17 @@
+namespace EFatura.EArchiveLogoService
+{
+    using System.ServiceModel;
+
+    [MessageContract(WrapperName="GetInvoiceHash", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class GetInvoiceHashRequest
+    {
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
+        public string token;
+
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=1)]
+        public string[] paramList;
+
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=2)]
+        public string uuid;
+    }
+}

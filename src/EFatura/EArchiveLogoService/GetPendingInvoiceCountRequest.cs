@@ -1,0 +1,14 @@
+namespace EFatura.EArchiveLogoService
+{
+    using System.ServiceModel;
+
+    [MessageContract(WrapperName="GetPendingInvoiceCount", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class GetPendingInvoiceCountRequest
+    {
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)]
+        public string token;
+
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=1)]
+        public string[] paramList;
+    }
+}
