@@ -416,20 +416,22 @@ namespace EArchiveService
         {
             string phone = request.phone ?? "";
             bool valid = (phone.Length == 10 || phone.Length == 11) && phone.All(char.IsDigit);
+            ResultType refused = Refused(request.token);
             return new Get2FACodeResponse
             {
-                Get2FACodeResult = Refused(request.token) ?? Result(true, ""),
-                result = new eFaturaWebServiceResultType { resultCode = valid ? 0 : 1, resultText = valid ? "The code was sent to " + phone + "." : "A phone number has 10 or 11 digits." }
+                Get2FACodeResult = refused ?? Result(true, ""),
+                result = refused != null ? null : new eFaturaWebServiceResultType { resultCode = valid ? 0 : 1, resultText = valid ? "The code was sent to " + phone + "." : "A phone number has 10 or 11 digits." }
             };
         }
 
         public Get5K30KCancelObjectionStatusResponse Get5K30KCancelObjectionStatus(Get5K30KCancelObjectionStatusRequest request)
         {
             bool known = Find(request.uuid) != null;
+            ResultType refused = Refused(request.token);
             return new Get5K30KCancelObjectionStatusResponse
             {
-                Get5K30KCancelObjectionStatusResult = Refused(request.token) ?? Result(true, ""),
-                result = new eFaturaWebServiceResultType { resultCode = known ? 0 : 1, resultText = known ? "No objection." : "Unknown UUID." }
+                Get5K30KCancelObjectionStatusResult = refused ?? Result(true, ""),
+                result = refused != null ? null : new eFaturaWebServiceResultType { resultCode = known ? 0 : 1, resultText = known ? "No objection." : "Unknown UUID." }
             };
         }
 
