@@ -176,19 +176,16 @@ namespace EArchiveService
 
         public GetDocumentStatusWithElementIdResponse GetDocumentStatusWithElementId(GetDocumentStatusWithElementIdRequest request)
         {
-            ResultType refused = Refused(request.token);
-            if (refused != null)
+            GetDocumentStatusResponse plain = GetDocumentStatus(new GetDocumentStatusRequest { token = request.token, uuidList = request.uuidList });
+            return new GetDocumentStatusWithElementIdResponse
             {
-                return new GetDocumentStatusWithElementIdResponse { GetDocumentStatusWithElementIdResult = refused };
-            }
-            DocumentStatusType3[] statusList = (request.uuidList ?? new string[0]).Select(uuid =>
-            {
-                Invoice invoice = Find(uuid);
-                int status;
-                string statusDesc = Status(invoice, out status);
-                return new DocumentStatusType3 { uuid = uuid, elementId = invoice == null ? null : invoice.Id, status = status, statusDesc = statusDesc };
-            }).ToArray();
-            return new GetDocumentStatusWithElementIdResponse { GetDocumentStatusWithElementIdResult = Result(true, ""), statusList = statusList };
+                GetDocumentStatusWithElementIdResult = plain.GetDocumentStatusResult,
+                statusList = plain.statusList == null ? null : plain.statusList.Select(s =>
+                {
+                    Invoice invoice = Find(s.uuid);
+                    return new DocumentStatusType3 { uuid = s.uuid, elementId = invoice == null ? null : invoice.Id, status = s.status, statusDesc = s.statusDesc };
+                }).ToArray()
+            };
         }
 
         public GetDocumentDataResponse GetDocumentData(GetDocumentDataRequest request)
@@ -320,11 +317,10 @@ namespace EArchiveService
                 .Where(i => i.IssueDate.Date >= request.beginDate.Date && i.IssueDate.Date <= request.endDate.Date
                     && string.CompareOrdinal(i.Id, request.begNum) >= 0 && string.CompareOrdinal(i.Id, request.endNum) <= 0)
                 .Select(i => i.Uuid + ";" + i.Id + ";" + i.IssueDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "\n");
-            DocumentDataType text = Text("recon.txt", string.Concat(lines));
             return new GetDocumentListReconReportResponse
             {
                 GetDocumentListReconReportResult = Result(true, ""),
-                reconDocument = new DocumentType { fileName = text.fileName, binaryData = text.binaryData }
+                reconDocument = new DocumentType { fileName = "recon.txt", binaryData = Encoding.UTF8.GetBytes(string.Concat(lines)) }
             };
         }
 
