@@ -19,8 +19,7 @@ namespace Dorlevel.EFatura.DataObjects.Entity
                 // A missing value reads as null. A stored value must be a boxed decimal, since
                 // unboxing any other numeric type to decimal? throws InvalidCastException.
                 object oValue = base.GetPropertyValue("BASEUNITMEASURE");
-                decimal? nullable = (oValue == null) ? ((decimal?) null) : ((decimal?) oValue);
-                return nullable;
+                return ((oValue == null) ? null : ((decimal?) oValue));
             }
             set
             {
@@ -34,8 +33,7 @@ namespace Dorlevel.EFatura.DataObjects.Entity
             get
             {
                 object oValue = base.GetPropertyValue("CALCULATIONSEQUENCENUMERIC");
-                decimal? nullable = (oValue == null) ? ((decimal?) null) : ((decimal?) oValue);
-                return nullable;
+                return ((oValue == null) ? null : ((decimal?) oValue));
             }
             set
             {
@@ -95,8 +93,7 @@ namespace Dorlevel.EFatura.DataObjects.Entity
             get
             {
                 object oValue = base.GetPropertyValue("PERUNITAMOUNT");
-                decimal? nullable = (oValue == null) ? ((decimal?) null) : ((decimal?) oValue);
-                return nullable;
+                return ((oValue == null) ? null : ((decimal?) oValue));
             }
             set
             {
@@ -110,8 +107,7 @@ namespace Dorlevel.EFatura.DataObjects.Entity
             get
             {
                 object oValue = base.GetPropertyValue("TAXABLEAMOUNT");
-                decimal? nullable = (oValue == null) ? ((decimal?) null) : ((decimal?) oValue);
-                return nullable;
+                return ((oValue == null) ? null : ((decimal?) oValue));
             }
             set
             {
@@ -125,8 +121,7 @@ namespace Dorlevel.EFatura.DataObjects.Entity
             get
             {
                 object oValue = base.GetPropertyValue("TAXAMOUNT");
-                decimal? nullable = (oValue == null) ? ((decimal?) null) : ((decimal?) oValue);
-                return nullable;
+                return ((oValue == null) ? null : ((decimal?) oValue));
             }
             set
             {
@@ -154,7 +149,7 @@ namespace Dorlevel.EFatura.DataObjects.Entity
             get
             {
                 object oValue = base.GetPropertyValue("TAXEXEMPTIONREASONCODE");
-                return ((oValue == null) ? ((int?) null) : ((int?) oValue));
+                return ((oValue == null) ? null : ((int?) oValue));
             }
             set
             {
@@ -168,8 +163,7 @@ namespace Dorlevel.EFatura.DataObjects.Entity
             get
             {
                 object oValue = base.GetPropertyValue("TAXPERCENT");
-                decimal? nullable = (oValue == null) ? ((decimal?) null) : ((decimal?) oValue);
-                return nullable;
+                return ((oValue == null) ? null : ((decimal?) oValue));
             }
             set
             {
@@ -197,8 +191,7 @@ namespace Dorlevel.EFatura.DataObjects.Entity
             get
             {
                 object oValue = base.GetPropertyValue("TRANSACTIONCURRENCYTAXAMOUNT");
-                decimal? nullable = (oValue == null) ? ((decimal?) null) : ((decimal?) oValue);
-                return nullable;
+                return ((oValue == null) ? null : ((decimal?) oValue));
             }
             set
             {

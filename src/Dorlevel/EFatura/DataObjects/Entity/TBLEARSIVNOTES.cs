@@ -46,7 +46,7 @@ namespace Dorlevel.EFatura.DataObjects.Entity
                 // Here a missing value reads as null, while EARSMASINC on the tax line record
                 // reads 0 in the same case. A stored value must be a boxed int.
                 object oValue = base.GetPropertyValue("EARSMASINC");
-                return ((oValue == null) ? ((int?) null) : ((int?) oValue));
+                return ((oValue == null) ? null : ((int?) oValue));
             }
             set
             {
@@ -74,7 +74,7 @@ namespace Dorlevel.EFatura.DataObjects.Entity
             get
             {
                 object oValue = base.GetPropertyValue("TAG");
-                return ((oValue == null) ? ((int?) null) : ((int?) oValue));
+                return ((oValue == null) ? null : ((int?) oValue));
             }
             set
             {
